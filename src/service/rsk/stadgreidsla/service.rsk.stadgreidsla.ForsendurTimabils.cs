@@ -1,9 +1,6 @@
 namespace RSKStadgreidsla.service.rsk.stadgreidsla {
-    
-    
-    [System.Runtime.Serialization.DataContractAttribute(Name="ForsendurTimabils", Namespace="http://skattur.is/StadgreidslaThjonusta/2017/01")]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://skattur.is/StadgreidslaThjonusta/2017/01")]
     internal partial class ForsendurTimabils {
-        
         [System.Runtime.Serialization.DataMemberAttribute(Order=0)]
         public string TimabilAr { get; set; }
         [System.Runtime.Serialization.DataMemberAttribute(Order=1)]
@@ -19,6 +16,6 @@ namespace RSKStadgreidsla.service.rsk.stadgreidsla {
         [System.Runtime.Serialization.DataMemberAttribute(Order=6)]
         public double FjarsysluskatturProsenta { get; set; }
         [System.Runtime.Serialization.DataMemberAttribute(Order=7)]
-        public RSKStadgreidsla.service.rsk.stadgreidsla.Skattthrep[] SkattthrepListi { get; set; }
+        public Skattthrep[] SkattthrepListi { get; set; }
     }
 }

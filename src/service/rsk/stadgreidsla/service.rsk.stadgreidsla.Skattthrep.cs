@@ -1,9 +1,6 @@
 namespace RSKStadgreidsla.service.rsk.stadgreidsla {
-    
-    
-    [System.Runtime.Serialization.DataContractAttribute(Name="Skattthrep", Namespace="http://skattur.is/StadgreidslaThjonusta/2017/01")]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://skattur.is/StadgreidslaThjonusta/2017/01")]
     internal partial class Skattthrep {
-        
         [System.Runtime.Serialization.DataMemberAttribute(Order=0)]
         public long NumerThreps { get; set; }
         [System.Runtime.Serialization.DataMemberAttribute(Order=1)]

@@ -1,9 +1,6 @@
 namespace RSKStadgreidsla.service.rsk.stadgreidsla {
-    
-    
-    [System.Runtime.Serialization.DataContractAttribute(Name="Skilagrein", Namespace="http://skattur.is/StadgreidslaThjonusta/2017/01")]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://skattur.is/StadgreidslaThjonusta/2017/01")]
     internal partial class Skilagrein {
-        
         [System.Runtime.Serialization.DataMemberAttribute(Order=0)]
         public long FjoldiLaunamanna { get; set; }
         [System.Runtime.Serialization.DataMemberAttribute(Order=1)]

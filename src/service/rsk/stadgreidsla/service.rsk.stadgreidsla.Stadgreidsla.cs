@@ -1,9 +1,6 @@
 namespace RSKStadgreidsla.service.rsk.stadgreidsla {
-    
-    
-    [System.Runtime.Serialization.DataContractAttribute(Name="Stadgreidsla", Namespace="http://skattur.is/StadgreidslaThjonusta/2017/01")]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://skattur.is/StadgreidslaThjonusta/2017/01")]
     internal partial class Stadgreidsla {
-        
         [System.Runtime.Serialization.DataMemberAttribute(Order=0)]
         public string KennitalaLaunagr { get; set; }
         [System.Runtime.Serialization.DataMemberAttribute(Order=1)]
@@ -17,8 +14,8 @@ namespace RSKStadgreidsla.service.rsk.stadgreidsla {
         [System.Runtime.Serialization.DataMemberAttribute(Order=5)]
         public string Tolvupostfang { get; set; }
         [System.Runtime.Serialization.DataMemberAttribute(Order=6)]
-        public RSKStadgreidsla.service.rsk.stadgreidsla.Skilagrein Skilagrein { get; set; }
+        public Skilagrein Skilagrein { get; set; }
         [System.Runtime.Serialization.DataMemberAttribute(Order=7)]
-        public RSKStadgreidsla.service.rsk.stadgreidsla.Launamenn[] SundurlidunListi { get; set; }
+        public Launamenn[] SundurlidunListi { get; set; }
     }
 }

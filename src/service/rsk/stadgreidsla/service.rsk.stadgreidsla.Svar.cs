@@ -1,9 +1,6 @@
 namespace RSKStadgreidsla.service.rsk.stadgreidsla {
-    
-    
-    [System.Runtime.Serialization.DataContractAttribute(Name="Svar", Namespace="http://skattur.is/StadgreidslaThjonusta/2017/01")]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://skattur.is/StadgreidslaThjonusta/2017/01")]
     internal partial class Svar {
-        
         [System.Runtime.Serialization.DataMemberAttribute(Order=0)]
         public long Skilagildi { get; set; }
         [System.Runtime.Serialization.DataMemberAttribute(Order=1)]
@@ -61,7 +58,7 @@ namespace RSKStadgreidsla.service.rsk.stadgreidsla {
         [System.Runtime.Serialization.DataMemberAttribute(Order=27)]
         public long Numer { get; set; }
         [System.Runtime.Serialization.DataMemberAttribute(Order=28)]
-        public RSKStadgreidsla.service.rsk.stadgreidsla.SvarFjarsysluskattur SvarFjarsysluskattur { get; set; }
+        public SvarFjarsysluskattur SvarFjarsysluskattur { get; set; }
         [System.Runtime.Serialization.DataMemberAttribute(Order=29)]
         public string PDFKvittun { get; set; }
     }

@@ -1,9 +1,6 @@
 namespace RSKStadgreidsla.service.rsk.stadgreidsla {
-    
-    
-    [System.Runtime.Serialization.DataContractAttribute(Name="SvarFjarsysluskattur", Namespace="http://skattur.is/StadgreidslaThjonusta/2017/01")]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://skattur.is/StadgreidslaThjonusta/2017/01")]
     internal partial class SvarFjarsysluskattur {
-        
         [System.Runtime.Serialization.DataMemberAttribute(Order=0)]
         public bool SendingTokst { get; set; }
         [System.Runtime.Serialization.DataMemberAttribute(Order=1)]

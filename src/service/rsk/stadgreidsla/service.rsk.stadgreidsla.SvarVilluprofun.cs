@@ -1,9 +1,6 @@
 namespace RSKStadgreidsla.service.rsk.stadgreidsla {
-    
-    
-    [System.Runtime.Serialization.DataContractAttribute(Name="SvarVilluprofun", Namespace="http://skattur.is/StadgreidslaThjonusta/2017/01")]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://skattur.is/StadgreidslaThjonusta/2017/01")]
     internal partial class SvarVilluprofun {
-        
         [System.Runtime.Serialization.DataMemberAttribute(Order=0)]
         public long Skilagildi { get; set; }
         [System.Runtime.Serialization.DataMemberAttribute(Order=1)]

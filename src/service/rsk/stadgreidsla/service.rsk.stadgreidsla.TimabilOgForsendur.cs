@@ -1,9 +1,6 @@
 namespace RSKStadgreidsla.service.rsk.stadgreidsla {
-    
-    
-    [System.Runtime.Serialization.DataContractAttribute(Name="TimabilOgForsendur", Namespace="http://skattur.is/StadgreidslaThjonusta/2017/01")]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://skattur.is/StadgreidslaThjonusta/2017/01")]
     internal partial class TimabilOgForsendur {
-        
         [System.Runtime.Serialization.DataMemberAttribute(Order=0)]
         public string Ar { get; set; }
         [System.Runtime.Serialization.DataMemberAttribute(Order=1)]
@@ -11,6 +8,6 @@ namespace RSKStadgreidsla.service.rsk.stadgreidsla {
         [System.Runtime.Serialization.DataMemberAttribute(Order=2)]
         public double Stadgreidsluprosenta { get; set; }
         [System.Runtime.Serialization.DataMemberAttribute(Order=3)]
-        public RSKStadgreidsla.service.rsk.stadgreidsla.Manudur[] ManudirListi { get; set; }
+        public Manudur[] ManudirListi { get; set; }
     }
 }
