@@ -85,7 +85,7 @@ namespace StadgreidslaStub
             catch (Exception villa)
             {
                 response.StatusCode = 500;
-                svar = new XElement(soap + "Fault", new XElement("faultcode", "s:Client"), new XElement("faultstring", villa.Message),
+                svar = new XElement(soap + "Fault", new XElement("faultcode", "s:Client"), new XElement("faultstring", "StadgreidslaFaultException"),
                     new XElement("detail", E("StadgreidslaFaultException", E("Message", villa.Message))));
             }
             var body = Encoding.UTF8.GetBytes(new XElement(soap + "Envelope", new XAttribute(XNamespace.Xmlns + "s", soap), new XElement(soap + "Body", svar)).ToString(SaveOptions.DisableFormatting));
@@ -94,12 +94,9 @@ namespace StadgreidslaStub
             response.Close();
         }
 
-        static IEnumerable<XElement> NaITimabilOgForsendur()
-        {
-            return Ar.Select(ar => E("TimabilOgForsendur", E("Ar", ar.Key), E("Personuafslattur", ar.Value.Personuafslattur), E("Stadgreidsluprosenta", ar.Value.Threp[0].Prosenta),
-                E("ManudirListi", Manudir.Select(manudur => E("Manudur", E("ManudurId", manudur), E("Tryggingagjald", Tryggingagjald),
-                    E("TryggingagjaldVegnaSjomanna", TryggingagjaldVegnaSjomanna), E("FjarsysluskatturProsenta", FjarsysluskatturProsenta))))));
-        }
+        static IEnumerable<XElement> NaITimabilOgForsendur() => Ar.Select(ar => E("TimabilOgForsendur", E("Ar", ar.Key), E("Personuafslattur", ar.Value.Personuafslattur), E("Stadgreidsluprosenta", ar.Value.Threp[0].Prosenta),
+            E("ManudirListi", Manudir.Select(manudur => E("Manudur", E("ManudurId", manudur), E("Tryggingagjald", Tryggingagjald),
+                E("TryggingagjaldVegnaSjomanna", TryggingagjaldVegnaSjomanna), E("FjarsysluskatturProsenta", FjarsysluskatturProsenta))))));
 
         static IEnumerable<XElement> NaIForsendurTimabils(string ar, string manudur)
         {
@@ -120,7 +117,7 @@ namespace StadgreidslaStub
         {
             var skodun = Skoda(stadgreidsla);
             return new[] { E("Skilagildi", skodun.Skilagildi), E("Villubod", string.Join("\n", skodun.Villur)), E("VillubodFJS", string.Join("\n", skodun.VillurFJS)) }
-                .Concat(Reitir(stadgreidsla))
+                .Concat(Reitir(skodun.Grein))
                 .Append(E("HeildStofnFjarsysluskatts", skodun.Stofn)).Append(E("Fjarsysluskattur", skodun.Fjarsysluskattur));
         }
 
@@ -128,13 +125,13 @@ namespace StadgreidslaStub
         {
             var skodun = Skoda(stadgreidsla);
             var svar = new List<XElement> { E("Skilagildi", skodun.Skilagildi), E("Villubod", string.Join("\n", skodun.Villur.Concat(skodun.VillurFJS))) };
-            svar.AddRange(Reitir(stadgreidsla));
+            svar.AddRange(Reitir(skodun.Grein));
             if (skodun.Skilagildi != 0)
             {
                 svar.Add(E("Tokstadstofnakrofu", false));
                 return svar;
             }
-            var grein = stadgreidsla.Element(ns + "Skilagrein");
+            var grein = skodun.Grein;
             var timabil = T(stadgreidsla, "Timabil");
             var gjalddagi = new DateTime(int.Parse(timabil[..4]), int.Parse(timabil[4..]), 1).AddMonths(1);
             var numer = ++krofunumer;
@@ -156,7 +153,7 @@ namespace StadgreidslaStub
         }
 
         // The checks of a return: each failed one is a line of Villur, those of Fjársýsluskattur of VillurFJS.
-        static (int Skilagildi, List<string> Villur, List<string> VillurFJS, long Stofn, long Fjarsysluskattur) Skoda(XElement stadgreidsla)
+        static (int Skilagildi, List<string> Villur, List<string> VillurFJS, long Stofn, long Fjarsysluskattur, XElement Grein) Skoda(XElement stadgreidsla)
         {
             var villur = new List<string>();
             var villurFjs = new List<string>();
@@ -174,11 +171,8 @@ namespace StadgreidslaStub
                 return linur.Where(lina => reiknadendurgjald == null || L(lina, "Reiknadendurgjald") == reiknadendurgjald).Sum(lina => L(lina, reitur));
             }
 
-            if (!ErKennitala(T(stadgreidsla, "KennitalaLaunagr")))
-            {
-                villur.Add($"KennitalaLaunagr {T(stadgreidsla, "KennitalaLaunagr")} er ekki kennitala.");
-            }
-            villur.AddRange(linur.Select(lina => T(lina, "Kennitala")).Where(kennitala => !ErKennitala(kennitala)).Select(kennitala => $"Kennitala {kennitala} er ekki kennitala."));
+            villur.AddRange(linur.Select(lina => ("Kennitala", T(lina, "Kennitala"))).Prepend(("KennitalaLaunagr", T(stadgreidsla, "KennitalaLaunagr")))
+                .Where(reitur => !ErKennitala(reitur.Item2)).Select(reitur => $"{reitur.Item1} {reitur.Item2} er ekki kennitala."));
             var timabil = T(stadgreidsla, "Timabil");
             var timabilTil = timabil.Length == 6 && Ar.ContainsKey(timabil[..4]) && Manudir.Contains(timabil[4..]);
             if (!timabilTil)
@@ -208,16 +202,12 @@ namespace StadgreidslaStub
             var fjarsysluskattur = Kronur(stofn * FjarsysluskatturProsenta);
             Bera(villurFjs, "HeildStofnTilFjarsysluskatts", stofn);
             Bera(villurFjs, "Fjarsysluskattur", fjarsysluskattur);
-            return (villur.Count + villurFjs.Count == 0 ? 0 : 1, villur, villurFjs, stofn, fjarsysluskattur);
+            return (villur.Count + villurFjs.Count == 0 ? 0 : 1, villur, villurFjs, stofn, fjarsysluskattur, grein);
         }
 
         // Reitur A-F as the return has them, and Vanskil: the stand-in charges no surcharge.
-        static IEnumerable<XElement> Reitir(XElement stadgreidsla)
-        {
-            var grein = stadgreidsla.Element(ns + "Skilagrein") ?? new XElement(ns + "Skilagrein");
-            return new[] { ("A", "Stadgreidsla_laun"), ("B", "Stadgreidsla_endurgj"), ("C", "Tryggingagjald"), ("D", "Heildar_laun"), ("E", "Reiknad_endurgj"), ("F", "Heild_gr_sereignarsparnadur") }
-                .Select(reitur => E("Reitur" + reitur.Item1, L(grein, reitur.Item2))).Append(E("Vanskil", 0));
-        }
+        static IEnumerable<XElement> Reitir(XElement grein) => new[] { ("A", "Stadgreidsla_laun"), ("B", "Stadgreidsla_endurgj"), ("C", "Tryggingagjald"), ("D", "Heildar_laun"), ("E", "Reiknad_endurgj"), ("F", "Heild_gr_sereignarsparnadur") }
+            .Select(reitur => E("Reitur" + reitur.Item1, L(grein, reitur.Item2))).Append(E("Vanskil", 0));
 
         // 10 digits, the ninth 11 - (weighted sum of the first eight) mod 11, where 11 gives 0 and 10 no kennitala.
         static bool ErKennitala(string kennitala)
@@ -230,24 +220,12 @@ namespace StadgreidslaStub
             return (vartala == 11 ? 0 : vartala) == kennitala[8] - '0';
         }
 
-        static long Kronur(decimal kronurSinnumProsenta)
-        {
-            return (long)Math.Round(kronurSinnumProsenta / 100, MidpointRounding.AwayFromZero);
-        }
+        static long Kronur(decimal kronurSinnumProsenta) => (long)Math.Round(kronurSinnumProsenta / 100, MidpointRounding.AwayFromZero);
 
-        static XElement E(string nafn, params object[] efni)
-        {
-            return new XElement(ns + nafn, efni);
-        }
+        static XElement E(string nafn, params object[] efni) => new XElement(ns + nafn, efni);
 
-        static string T(XElement foreldri, string nafn)
-        {
-            return (string)foreldri.Element(ns + nafn) ?? "";
-        }
+        static string T(XElement foreldri, string nafn) => (string)foreldri.Element(ns + nafn) ?? "";
 
-        static long L(XElement foreldri, string nafn)
-        {
-            return (long?)foreldri.Element(ns + nafn) ?? 0;
-        }
+        static long L(XElement foreldri, string nafn) => (long?)foreldri.Element(ns + nafn) ?? 0;
     }
 }
