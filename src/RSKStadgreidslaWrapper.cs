@@ -1,6 +1,5 @@
 using NavisionBankWebService;
 using System.Runtime.InteropServices;
-using System.ServiceModel;
 
 namespace RSKStadgreidsla
 {

@@ -1,5 +1,4 @@
 using NavisionBankWebService;
-using System.ServiceModel;
 
 namespace RSKStadgreidsla
 {
